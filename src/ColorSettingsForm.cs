@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Xml.Serialization;
@@ -8,6 +9,9 @@ namespace Jp.Co.PrinoDex.PriceBoard
 {
     public partial class ColorSettingsForm : Form
     {
+        /// <summary>色設定保存XMLファイル名定数</summary>
+        private const string XML_COLORSETTINGS = "color_settings.xml";
+
         public ColorSettingsForm()
         {
             InitializeComponent();
@@ -20,6 +24,17 @@ namespace Jp.Co.PrinoDex.PriceBoard
         /// <param name="e"></param>
         private void btnSave_Click(System.Object sender, System.EventArgs e)
         {
+            // 文字色4つ、背景色4つの順に保存します
+            Button[] samples = GetColorSamples();
+            int[] colors = new int[samples.Length];
+            for (int i = 0; i < samples.Length; i++)
+            {
+                colors[i] = (i < 4 ? samples[i].ForeColor : samples[i].BackColor).ToArgb();
+            }
+            using (StreamWriter sw = new StreamWriter(XML_COLORSETTINGS))
+            {
+                new XmlSerializer(typeof(int[])).Serialize(sw, colors);
+            }
             System.Windows.Forms.MessageBox.Show("保存しました。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.Close();
         }
@@ -41,6 +56,15 @@ namespace Jp.Co.PrinoDex.PriceBoard
         /// <param name="e"></param>
         private void btnColorBackColor_Click(System.Object sender, System.EventArgs e)
         {
+            Button btn = (Button)sender;
+            using (ColorDialog dlg = new ColorDialog())
+            {
+                dlg.Color = btn.BackColor;
+                if (dlg.ShowDialog() == DialogResult.OK)
+                {
+                    btn.BackColor = dlg.Color;
+                }
+            }
         }
 
         /// <summary>
@@ -65,7 +89,36 @@ namespace Jp.Co.PrinoDex.PriceBoard
         /// <param name="e"></param>
         private void ColorSettingsForm_Load(System.Object sender, System.EventArgs e)
         {
+            if (!File.Exists(XML_COLORSETTINGS))
+            {
+                return;
+            }
+            int[] colors;
+            using (StreamReader sr = new StreamReader(XML_COLORSETTINGS))
+            {
+                colors = (int[])new XmlSerializer(typeof(int[])).Deserialize(sr);
+            }
+            Button[] samples = GetColorSamples();
+            for (int i = 0; i < samples.Length; i++)
+            {
+                if (i < 4)
+                {
+                    samples[i].ForeColor = Color.FromArgb(colors[i]);
+                }
+                else
+                {
+                    samples[i].BackColor = Color.FromArgb(colors[i]);
+                }
+            }
+        }
 
+        /// <summary>
+        /// 色見本ボタン（文字色4つ、背景色4つ）を取得します
+        /// </summary>
+        private Button[] GetColorSamples()
+        {
+            return new Button[] { btnMainForeColor, btnSubForeColor, btnAccentForeColor, btnBalanceForeColor,
+                btnMainBackColor, btnSubBackColor, btnAccentBackColor, btnBalanceBackColor };
         }
 
         /// <summary>

@@ -842,6 +842,334 @@ namespace Jp.Co.PrinoDex.PriceBoard
             // The saved path becomes the default for the next save dialog.
             defaultPathStatus = fileName;
         }
+
+        /// <summary>
+        /// XMLファイルから車両情報を読み込み、画面と装備情報に設定する
+        /// </summary>
+        private void GetValueFromXML()
+        {
+            // An empty name means the dialog was cancelled, and nothing is read.
+            String fileName = CommonDialog.ShowOpenFileDialog(defaultPathStatus);
+            if (fileName == "")
+            {
+                return;
+            }
+
+            XmlDocument xmlDoc = new XmlDocument();
+            xmlDoc.XmlResolver = null;
+            xmlDoc.Load(fileName);
+            // Each element goes back to the control or equipment flag that SetValueToXML wrote it
+            // from. Numbers and dates were written as the controls' text, so they are read back
+            // through Text as well.
+            foreach (XmlElement child in xmlDoc.DocumentElement)
+            {
+                switch (child.Name)
+                {
+                    case "MakerName": txtMakerName.Text = child.InnerText; break;
+                    case "CarName": txtCarName.Text = child.InnerText; break;
+                    case "GradeName": txtGradeName.Text = child.InnerText; break;
+                    case "ModelName": txtModelName.Text = child.InnerText; break;
+                    case "Cc": txtCc.Text = child.InnerText; break;
+                    case "DoorCount": txtDoorCount.Text = child.InnerText; break;
+                    case "FixedNumber": txtFixedNumber.Text = child.InnerText; break;
+                    case "Transmission": txtTransmission.Text = child.InnerText; break;
+                    case "Fuel": txtFuel.Text = child.InnerText; break;
+                    case "FirstYM": txtFirstYM.Text = child.InnerText; break;
+                    case "ExpiryDate": txtExpiryDate.Text = child.InnerText; break;
+                    case "Odometer": txtOdometer.Text = child.InnerText; break;
+                    case "OdometerUnit": txtOdometerUnit.Text = child.InnerText; break;
+                    // 装備
+                    case "UnUsed": carEq.UnUsed = bool.Parse(child.InnerText); break;
+                    case "NoSmoke": carEq.NoSmoke = bool.Parse(child.InnerText); break;
+                    case "ColdDistrict": carEq.ColdDistrict = bool.Parse(child.InnerText); break;
+                    case "AirCon": carEq.AirCon = bool.Parse(child.InnerText); break;
+                    case "WAirCon": carEq.WAirCon = bool.Parse(child.InnerText); break;
+                    case "Register": carEq.Register = bool.Parse(child.InnerText); break;
+                    case "Leather": carEq.Leather = bool.Parse(child.InnerText); break;
+                    case "BenchSheet": carEq.BenchSheet = bool.Parse(child.InnerText); break;
+                    case "AluminumWheel": carEq.AluminumWheel = bool.Parse(child.InnerText); break;
+                    case "CarNavi": carEq.CarNavi = bool.Parse(child.InnerText); break;
+                    // The element name is spelled differently from the field name.
+                    case "CasettePlayer": carEq.CassettePlayer = bool.Parse(child.InnerText); break;
+                    case "KeyLess": carEq.KeyLess = bool.Parse(child.InnerText); break;
+                    case "ETC": carEq.ETC = bool.Parse(child.InnerText); break;
+                    case "Warranty": carEq.Warranty = bool.Parse(child.InnerText); break;
+                    case "OpenCar": carEq.OpenCar = bool.Parse(child.InnerText); break;
+                    case "DealerCar": carEq.DealerCar = bool.Parse(child.InnerText); break;
+                    case "AssistiveCar": carEq.AssistiveCar = bool.Parse(child.InnerText); break;
+                    case "ABS": carEq.ABS = bool.Parse(child.InnerText); break;
+                    case "PowerSteering": carEq.PowerSteering = bool.Parse(child.InnerText); break;
+                    case "TriplexRow": carEq.TriplexRow = bool.Parse(child.InnerText); break;
+                    case "FullFlat": carEq.FullFlat = bool.Parse(child.InnerText); break;
+                    case "SlideDoor": carEq.SlideDoor = bool.Parse(child.InnerText); break;
+                    case "CDPlayer": carEq.CDPlayer = bool.Parse(child.InnerText); break;
+                    case "TV": carEq.TV = bool.Parse(child.InnerText); break;
+                    case "SmartKey": carEq.SmartKey = bool.Parse(child.InnerText); break;
+                    case "BackMonitorCamera": carEq.BackMonitorCamera = bool.Parse(child.InnerText); break;
+                    case "InstructionManual": carEq.InstructionManual = bool.Parse(child.InnerText); break;
+                    case "OneOwner": carEq.OneOwner = bool.Parse(child.InnerText); break;
+                    case "FourWD": carEq.FourWD = bool.Parse(child.InnerText); break;
+                    case "RowDown": carEq.RowDown = bool.Parse(child.InnerText); break;
+                    case "AeroParts": carEq.AeroParts = bool.Parse(child.InnerText); break;
+                    case "PowerWindow": carEq.PowerWindow = bool.Parse(child.InnerText); break;
+                    case "PowerSheet": carEq.PowerSheet = bool.Parse(child.InnerText); break;
+                    case "WalkThrough": carEq.WalkThrough = bool.Parse(child.InnerText); break;
+                    case "Sunroof": carEq.Sunroof = bool.Parse(child.InnerText); break;
+                    case "MDPlayer": carEq.MDPlayer = bool.Parse(child.InnerText); break;
+                    case "AirBag": carEq.AirBag = bool.Parse(child.InnerText); break;
+                    // The element name is spelled differently from the field name.
+                    case "AntitheifLock": carEq.AntitheftLock = bool.Parse(child.InnerText); break;
+                    case "HID": carEq.HID = bool.Parse(child.InnerText); break;
+                    case "RepairManual": carEq.RepairManual = bool.Parse(child.InnerText); break;
+                    case "EquipmentsMemo": txtEquipmentsMemo.Text = child.InnerText; break;
+                    // 価格・用途
+                    case "PriceWOTax": txtPriceWOTax.Text = child.InnerText; break;
+                    case "Price": txtPrice.Text = child.InnerText; break;
+                    case "Usage": cboUsage.Text = child.InnerText; break;
+                    // 保証
+                    case "GuaranteeYes": radGuaranteeYes.Checked = bool.Parse(child.InnerText); break;
+                    case "GuaranteeYesMessage": txtGuaranteeYes.Text = child.InnerText; break;
+                    case "GuaranteeCost": txtGuaranteeCost.Text = child.InnerText; break;
+                    case "GuaranteeMonth": txtGuaranteeMonth.Text = child.InnerText; break;
+                    case "GuaranteeKm": txtGuaranteeKm.Text = child.InnerText; break;
+                    case "GuaranteeNo": radGuaranteeNo.Checked = bool.Parse(child.InnerText); break;
+                    case "GuaranteeNoMessage": txtGuaranteeNo.Text = child.InnerText; break;
+                    // 点検・整備
+                    case "InspectionYes": radInspectionYes.Checked = bool.Parse(child.InnerText); break;
+                    case "InspectionDone": chkInspectionDone.Checked = bool.Parse(child.InnerText); break;
+                    case "MaintenanceCostIncludeType":
+                        // Only "Yes" checks the include option; anything else checks the other one.
+                        if (child.InnerText == PriceBoardInfo.MaintenanceCostIncludeType.Yes.ToString())
+                        {
+                            radMaintenanceCostInclude.Checked = true;
+                        }
+                        else
+                        {
+                            radMaintenanceCostNotInclude.Checked = true;
+                        }
+                        break;
+                    case "MaintenanceCost": txtMaintenanceCost.Text = child.InnerText; break;
+                    case "NecessityRepair": chkNecessityRepair.Checked = bool.Parse(child.InnerText); break;
+                    case "InspectionNo": radInspectionNo.Checked = bool.Parse(child.InnerText); break;
+                    case "LastInspection": cboLastInspection.Text = child.InnerText; break;
+                    // 修復歴
+                    case "RepairExists": radRepairExists.Checked = bool.Parse(child.InnerText); break;
+                    case "RepairNotExists": radRepairNotExists.Checked = bool.Parse(child.InnerText); break;
+                    // リサイクル
+                    case "RecycleCostDeposit":
+                        // Only the deposit option is saved, so False checks the no-deposit option.
+                        radRecycleCostDeposit.Checked = bool.Parse(child.InnerText);
+                        radRecycleCostNoDeposit.Checked = !radRecycleCostDeposit.Checked;
+                        break;
+                    case "RecycleCost": txtRecycleCost.Text = child.InnerText; break;
+                    case "RecycleEquipments": chkRecycleEquipments.Checked = bool.Parse(child.InnerText); break;
+                }
+            }
+            SetEquipmentsButtonColor();
+
+            // The read path becomes the default for the next dialog.
+            defaultPathStatus = fileName;
+        }
+
+        /// <summary>
+        /// [クリア]ボタンクリック処理
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnClear_Click(object sender, EventArgs e)
+        {
+            // The tax rate and the company name are kept.
+            txtMakerName.Text = "";
+            txtCarName.Text = "";
+            txtGradeName.Text = "";
+            txtModelName.Text = "";
+            txtCc.Value = null;
+            txtDoorCount.Value = null;
+            txtFixedNumber.Value = null;
+            txtTransmission.Text = "";
+            txtFuel.Text = "";
+            txtFirstYM.Value = null;
+            txtExpiryDate.Value = null;
+            txtOdometer.Value = null;
+            txtOdometerUnit.Text = "";
+            txtEquipmentsMemo.Text = "";
+            txtPriceWOTax.Value = null;
+            txtPrice.Value = null;
+            cboUsage.Text = "";
+            cboLastInspection.Text = "";
+            txtGuaranteeYes.Text = "";
+            txtGuaranteeCost.Value = null;
+            txtGuaranteeMonth.Text = "";
+            txtGuaranteeKm.Text = "";
+            txtGuaranteeNo.Text = "";
+            txtMaintenanceCost.Value = null;
+            txtRecycleCost.Value = null;
+
+            radGuaranteeYes.Checked = false;
+            radGuaranteeNo.Checked = false;
+            radInspectionYes.Checked = false;
+            radInspectionNo.Checked = false;
+            chkInspectionDone.Checked = false;
+            radMaintenanceCostInclude.Checked = false;
+            radMaintenanceCostNotInclude.Checked = false;
+            chkNecessityRepair.Checked = false;
+            radRepairExists.Checked = false;
+            radRepairNotExists.Checked = false;
+            radRecycleCostDeposit.Checked = false;
+            radRecycleCostNoDeposit.Checked = false;
+            chkRecycleEquipments.Checked = false;
+
+            carEq = new PriceBoardInfo.EquipmentFields();
+            btnEquipments.BackColor = Color.White;
+        }
+
+        /// <summary>
+        /// [CSV読込]ボタンクリック処理
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnCsvRead_Click(object sender, EventArgs e)
+        {
+            // An empty name means the dialog was cancelled, and nothing is read.
+            String fileName = CommonDialog.ShowOpenFileDialog(defaultPathCsv);
+            if (fileName == "")
+            {
+                return;
+            }
+
+            CsvListForm csvForm = new CsvListForm(fileName);
+            csvForm.ShowDialog();
+            DataGridViewRow row = csvForm.SelectedDataGridViewRow;
+            if (!csvForm.IsDialogCancel() && row != null)
+            {
+                // セルの文字列
+                Func<int, String> cell = (index) => Convert.ToString(row.Cells[index].Value).Trim();
+                // A column counts as set when it is neither empty nor "0".
+                Func<int, bool> flag = (index) => cell(index) != "" && cell(index) != "0";
+                // A cell that is not a number leaves the number empty.
+                Func<int, decimal?> number = (index) =>
+                {
+                    decimal d;
+                    if (decimal.TryParse(cell(index), out d))
+                    {
+                        return d;
+                    }
+                    return null;
+                };
+
+                txtMakerName.Text = cell(DataGridView_Kurumaru.COLUMN_MAKERNAME);
+                txtCarName.Text = cell(DataGridView_Kurumaru.COLUMN_CARNAME);
+                txtGradeName.Text = cell(DataGridView_Kurumaru.COLUMN_GRADENAME);
+                txtModelName.Text = cell(DataGridView_Kurumaru.COLUMN_MODELNAME);
+                txtDoorCount.Value = number(DataGridView_Kurumaru.COLUMN_DOORCOUNT);
+                radRepairExists.Checked = flag(DataGridView_Kurumaru.COLUMN_REPAIR);
+                radRepairNotExists.Checked = !radRepairExists.Checked;
+                txtOdometer.Value = number(DataGridView_Kurumaru.COLUMN_ODOMETER);
+                // The date controls parse western ("2015/03") or Japanese era text.
+                txtExpiryDate.Text = cell(DataGridView_Kurumaru.COLUMN_EXPIRYDATE);
+                txtFirstYM.Text = cell(DataGridView_Kurumaru.COLUMN_FIRSTYM);
+                cboUsage.Text = cell(DataGridView_Kurumaru.COLUMN_USAGE);
+                txtTransmission.Text = cell(DataGridView_Kurumaru.COLUMN_TRANSMISSION);
+                txtCc.Value = number(DataGridView_Kurumaru.COLUMN_CC);
+                txtPrice.Value = number(DataGridView_Kurumaru.COLUMN_PRICE);
+                txtFixedNumber.Value = number(DataGridView_Kurumaru.COLUMN_FIXEDNUMBER);
+                txtFuel.Text = cell(DataGridView_Kurumaru.COLUMN_FUEL);
+                // リサイクル
+                radRecycleCostDeposit.Checked = flag(DataGridView_Kurumaru.COLUMN_RECYCLE);
+                radRecycleCostNoDeposit.Checked = !radRecycleCostDeposit.Checked;
+                txtRecycleCost.Value = number(DataGridView_Kurumaru.COLUMN_RECYCLELEND);
+                // 点検・整備
+                radInspectionYes.Checked = flag(DataGridView_Kurumaru.COLUMN_INSPECTION);
+                radInspectionNo.Checked = !radInspectionYes.Checked;
+                txtMaintenanceCost.Value = number(DataGridView_Kurumaru.COLUMN_MAINTENANCECOST);
+                // 保証
+                radGuaranteeYes.Checked = flag(DataGridView_Kurumaru.COLUMN_GUARANTEE);
+                radGuaranteeNo.Checked = !radGuaranteeYes.Checked;
+                txtGuaranteeCost.Value = number(DataGridView_Kurumaru.COLUMN_GUARANTEECOST);
+                txtGuaranteeMonth.Text = cell(DataGridView_Kurumaru.COLUMN_GUARANTEEMONTH);
+                txtGuaranteeKm.Text = cell(DataGridView_Kurumaru.COLUMN_GUARANTEEKM);
+                txtGuaranteeYes.Text = cell(DataGridView_Kurumaru.COLUMN_GUARANTEEYES);
+
+                // 装備
+                carEq.FourWD = flag(DataGridView_Kurumaru.COLUMN_4WD);
+                carEq.NoSmoke = flag(DataGridView_Kurumaru.COLUMN_NOSMOKE);
+                carEq.WAirCon = flag(DataGridView_Kurumaru.COLUMN_WAIRCON);
+                carEq.AirCon = flag(DataGridView_Kurumaru.COLUMN_AIRCON);
+                carEq.PowerSteering = flag(DataGridView_Kurumaru.COLUMN_POWERSTEERING);
+                carEq.PowerWindow = flag(DataGridView_Kurumaru.COLUMN_POWERWINDOW);
+                carEq.CassettePlayer = flag(DataGridView_Kurumaru.COLUMN_CASSETTEPLAYER);
+                carEq.CDPlayer = flag(DataGridView_Kurumaru.COLUMN_CDPLAYER) ||
+                                 flag(DataGridView_Kurumaru.COLUMN_CDCHANGER);
+                carEq.MDPlayer = flag(DataGridView_Kurumaru.COLUMN_MDPLAYER) ||
+                                 flag(DataGridView_Kurumaru.COLUMN_MDCHANGER);
+                carEq.CarNavi = flag(DataGridView_Kurumaru.COLUMN_CARNAVI_DVD) ||
+                                flag(DataGridView_Kurumaru.COLUMN_CARNAVI_HDD) ||
+                                flag(DataGridView_Kurumaru.COLUMN_CARNAVI_MEM);
+                carEq.TV = flag(DataGridView_Kurumaru.COLUMN_TV_ONESEG) ||
+                           flag(DataGridView_Kurumaru.COLUMN_TV_FULLSEG);
+                carEq.KeyLess = flag(DataGridView_Kurumaru.COLUMN_KEYLESS);
+                carEq.SmartKey = flag(DataGridView_Kurumaru.COLUMN_SMARTKEY);
+                carEq.AirBag = flag(DataGridView_Kurumaru.COLUMN_AIRBAG);
+                carEq.ABS = flag(DataGridView_Kurumaru.COLUMN_ABS);
+                carEq.AluminumWheel = flag(DataGridView_Kurumaru.COLUMN_ALUMINUMWHEEL);
+                carEq.AeroParts = flag(DataGridView_Kurumaru.COLUMN_AEROPARTS);
+                carEq.RowDown = flag(DataGridView_Kurumaru.COLUMN_ROWDOWN);
+                carEq.Sunroof = flag(DataGridView_Kurumaru.COLUMN_SUNROOF);
+                carEq.Leather = flag(DataGridView_Kurumaru.COLUMN_LEATHER);
+                carEq.PowerSheet = flag(DataGridView_Kurumaru.COLUMN_POWERSHEET);
+                carEq.TriplexRow = flag(DataGridView_Kurumaru.COLUMN_TRIPLEXROW);
+                carEq.BenchSheet = flag(DataGridView_Kurumaru.COLUMN_BENCHSHEET);
+                carEq.FullFlat = flag(DataGridView_Kurumaru.COLUMN_FULLFLAT);
+                carEq.WalkThrough = flag(DataGridView_Kurumaru.COLUMN_WALKTHROUGH);
+                carEq.OneOwner = flag(DataGridView_Kurumaru.COLUMN_ONEOWNER);
+                carEq.DealerCar = flag(DataGridView_Kurumaru.COLUMN_DEALERCAR);
+                carEq.OpenCar = flag(DataGridView_Kurumaru.COLUMN_OPENCAR);
+                carEq.AssistiveCar = flag(DataGridView_Kurumaru.COLUMN_ASSISTIVECAR);
+                carEq.Register = flag(DataGridView_Kurumaru.COLUMN_REGISTER);
+                carEq.Warranty = flag(DataGridView_Kurumaru.COLUMN_WARRANTY);
+                carEq.InstructionManual = flag(DataGridView_Kurumaru.COLUMN_INSTRUCTIONMANUAL);
+                carEq.RepairManual = flag(DataGridView_Kurumaru.COLUMN_REPAIRMANUAL);
+                carEq.UnUsed = flag(DataGridView_Kurumaru.COLUMN_UNUSED);
+                carEq.ColdDistrict = flag(DataGridView_Kurumaru.COLUMN_COLDDISTRICT);
+                carEq.HID = flag(DataGridView_Kurumaru.COLUMN_HID);
+                carEq.AntitheftLock = flag(DataGridView_Kurumaru.COLUMN_ANTITHIEFLOCK);
+                carEq.ETC = flag(DataGridView_Kurumaru.COLUMN_ETC);
+                carEq.BackMonitorCamera = flag(DataGridView_Kurumaru.COLUMN_BACKMONITORCAMERA);
+                carEq.SlideDoor = flag(DataGridView_Kurumaru.COLUMN_SLIDEDOOR) ||
+                                  flag(DataGridView_Kurumaru.COLUMN_SLIDEDOOR_BOTH) ||
+                                  flag(DataGridView_Kurumaru.COLUMN_SLIDEDOOR_ELEC) ||
+                                  flag(DataGridView_Kurumaru.COLUMN_SLIDEDOOR_BOTHELEC);
+                SetEquipmentsButtonColor();
+            }
+            // The dialog is disposed here because ShowDialog does not dispose the form.
+            csvForm.Dispose();
+
+            // The chosen path becomes the default for the next dialog.
+            defaultPathCsv = fileName;
+        }
+
+        /// <summary>
+        /// 装備ボタンの色を設定する（装備が一つでもあれば黄色、なければ白）
+        /// </summary>
+        private void SetEquipmentsButtonColor()
+        {
+            btnEquipments.BackColor = Color.White;
+            foreach (System.Reflection.FieldInfo field in typeof(PriceBoardInfo.EquipmentFields).GetFields())
+            {
+                if ((bool)field.GetValue(carEq))
+                {
+                    btnEquipments.BackColor = Color.Yellow;
+                }
+            }
+        }
+
+        /// <summary>
+        /// フル装備（エアコン、ＣＤ、パワステ、パワーウィンドウ）かどうか
+        /// </summary>
+        private bool IsFullEquipments()
+        {
+            return carEq.AirCon && carEq.CDPlayer && carEq.PowerSteering && carEq.PowerWindow;
+        }
         #endregion
 	}
 }
