@@ -36,13 +36,13 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
         [Fact]
         public void CsvListFormReadsAShiftJisExportIntoItsGrid()
         {
-            string path = WriteCsv(CsvLine((5, " トヨタ "), (39, "1,280,000")), CsvLine());
+            string path = WriteCsv(CsvLine((5, " トヨタ "), (39, "1280000")), CsvLine());
             using (var form = new CsvListForm(path))
             {
                 var grid = Ui.Get<DataGridView>(form, "grdCsvData");
                 Assert.Equal("トヨタ", grid.Rows[0].Cells[0].Value);
                 Assert.Equal("f7", grid.Rows[0].Cells[1].Value);
-                Assert.Equal("1", grid.Rows[0].Cells[12].Value);
+                Assert.Equal("1280000", grid.Rows[0].Cells[12].Value);
                 Assert.Equal("f109", grid.Rows[1].Cells[72].Value);
             }
         }

@@ -93,6 +93,26 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
         }
 
         [Fact]
+        public void FreeTextBoardPrintsItsFourCharacters()
+        {
+            Ui.NewWorkingFolder();
+            Ui.PdfPrinterSettings();
+            string text = Ui.Printed(() =>
+            {
+                using (var form = new FreeTextForm())
+                {
+                    Ui.Answering(() => form.ShowDialog(), f => f.BeginInvoke(new System.Action(() =>
+                    {
+                        Ui.Get<GrapeCity.Win.Editors.GcTextBox>(f, "txtFreeText").Text = "特選中古";
+                        Ui.Get<Button>(f, "btnPrint").PerformClick();
+                        Ui.Get<Button>(f, "btnClose").PerformClick();
+                    })));
+                }
+            });
+            Assert.Contains("特選中古", text);
+        }
+
+        [Fact]
         public void Detail02BoardShowsItsValuesOnItsPage()
         {
             Ui.NewWorkingFolder();

@@ -33,17 +33,22 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (seen.Contains(f) || !f.Visible || queue.Count == 0)
+                    if (seen.Contains(f) || !f.Visible)
                     {
                         continue;
                     }
                     seen.Add(f);
+                    string text = f.GetType().Name == "MessageBoxForm" ? MessageText(f) : f.Text;
                     if (f.GetType().Name == "MessageBoxForm")
                     {
-                        messages.Add(MessageText(f));
+                        messages.Add(text);
                     }
                     try
                     {
+                        if (queue.Count == 0)
+                        {
+                            throw new InvalidOperationException("a dialog that the test did not expect: " + text);
+                        }
                         queue.Dequeue()(f);
                     }
                     catch (Exception ex)
@@ -76,6 +81,17 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
         public static Action<Form> Reply(DialogResult result)
         {
             return f => { f.DialogResult = result; f.Close(); };
+        }
+
+        /// <summary>Answers a file dialog of Mono's with the given path.</summary>
+        public static Action<Form> ChooseFile(string path)
+        {
+            return f =>
+            {
+                // The file name box is the second plain combo box, after the file type box.
+                f.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ElementAt(1).Text = path;
+                f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            };
         }
 
         /// <summary>Clicks the named button of a form.</summary>
