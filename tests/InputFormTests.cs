@@ -56,6 +56,33 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
             form.Close();
         }
 
+        [Fact]
+        public void EquipmentTickedInTheDialogTurnsItsButtonYellow()
+        {
+            var form = Start();
+            Ui.Answering(() => Click(form, "btnEquipments"), f =>
+            {
+                Ui.Get<CheckBox>(f, "chkETC").Checked = true;
+                Ui.Get<Button>(f, "btnOK").PerformClick();
+            });
+            Assert.True(form.carEq.ETC);
+            Assert.Equal(System.Drawing.Color.Yellow, Ui.Get<Button>(form, "btnEquipments").BackColor);
+            form.Close();
+        }
+
+        [Fact]
+        public void EnterAndShiftEnterMoveTheFocus()
+        {
+            var form = Start();
+            var maker = Ui.Get<GcTextBox>(form, "txtMakerName");
+            form.ActiveControl = maker;
+            Ui.Call(form, "InputForm_KeyDown", form, new KeyEventArgs(Keys.Return));
+            Assert.Same(Ui.Get<GcTextBox>(form, "txtCarName"), form.ActiveControl);
+            Ui.Call(form, "InputForm_KeyDown", form, new KeyEventArgs(Keys.Return | Keys.Shift));
+            Assert.Same(maker, form.ActiveControl);
+            form.Close();
+        }
+
         /// <summary>Types one vehicle into the form.</summary>
         private static void Fill(InputForm form)
         {
