@@ -50,9 +50,17 @@ namespace Jp.Co.PrinoDex.PriceBoard
         /// </summary>
         public bool IsSettings()
         {
+            return IsSettings(this.equipments);
+        }
+
+        /// <summary>
+        /// 装備情報に装備がひとつでも設定されているかどうかを取得する
+        /// </summary>
+        internal static bool IsSettings(PriceBoardInfo.EquipmentFields equipments)
+        {
             foreach (FieldInfo field in typeof(PriceBoardInfo.EquipmentFields).GetFields())
             {
-                if ((bool)field.GetValue(this.equipments))
+                if ((bool)field.GetValue(equipments))
                 {
                     return true;
                 }

@@ -1153,14 +1153,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
         /// </summary>
         private void SetEquipmentsButtonColor()
         {
-            btnEquipments.BackColor = Color.White;
-            foreach (System.Reflection.FieldInfo field in typeof(PriceBoardInfo.EquipmentFields).GetFields())
-            {
-                if ((bool)field.GetValue(carEq))
-                {
-                    btnEquipments.BackColor = Color.Yellow;
-                }
-            }
+            btnEquipments.BackColor = EquipmentForm.IsSettings(carEq) ? Color.Yellow : Color.White;
         }
 
         /// <summary>

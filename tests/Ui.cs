@@ -140,12 +140,6 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
             return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
         }
 
-        /// <summary>Calls a private event handler of a form.</summary>
-        public static void Handle(object owner, string handler)
-        {
-            Call(owner, handler, owner, EventArgs.Empty);
-        }
-
         private static string MessageText(Form box)
         {
             // Mono's message box keeps its text in this field.
