@@ -1,5 +1,7 @@
 using System;
+using System.Data.Common;
 using System.Data.OleDb;
+using System.IO;
 
 namespace Jp.Co.PrinoDex.PriceBoard
 {
@@ -10,13 +12,22 @@ namespace Jp.Co.PrinoDex.PriceBoard
     {
         /// <summary>
         /// カスタマイズモードを取得します。
-        /// ライセンスデータベースが読めない場合は None を返します。
+        /// ライセンスデータベースが無い場合や読めない場合は None を返します。
         /// </summary>
         public static CustomizeType GetCustomizeMode()
         {
+            string connectionString = Properties.Settings.Default.licenseConnectionString;
+            // |DataDirectory| はプログラムのフォルダです
+            string file = ((string)new DbConnectionStringBuilder { ConnectionString = connectionString }["Data Source"])
+                .Replace("|DataDirectory|", AppDomain.CurrentDomain.BaseDirectory)
+                .Replace('\\', Path.DirectorySeparatorChar);
+            if (!File.Exists(file))
+            {
+                return CustomizeType.None;
+            }
             try
             {
-                using (OleDbConnection con = new OleDbConnection(Properties.Settings.Default.licenseConnectionString))
+                using (OleDbConnection con = new OleDbConnection(connectionString))
                 using (OleDbCommand cmd = new OleDbCommand("SELECT CustomizeMode FROM License", con))
                 {
                     con.Open();

@@ -81,6 +81,8 @@ namespace Jp.Co.PrinoDex.PriceBoard
                 {
                     return;
                 }
+                // プリンタを選び直すとダイアログは新しい PageSettings に移ります
+                ps = dlg.PageSettings;
                 DeviceName = doc.PrinterSettings.PrinterName;
                 TopMargin = ps.Margins.Top / 10;
                 LeftMargin = ps.Margins.Left / 10;

@@ -122,7 +122,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
             this.Margin = new System.Windows.Forms.Padding(5, 4, 5, 4);
             this.MaximizeBox = false;
             this.Name = "PreviewForm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Price Board - 印刷プレビュー";
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.PreviewForm_KeyDown);
             this.pnlRed.ResumeLayout(false);

@@ -69,6 +69,22 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
         }
 
         [Fact]
+        public void TheLicenceCheckWithoutALicenceFileLeavesNothingThatEndsTheProgram()
+        {
+            // Under Mono a half-made OleDb connection throws from its finalizer, which ends a
+            // program; the test host ignores that, so the check runs in a process of its own.
+            string program = typeof(LicenseManager).Assembly.Location;
+            var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("csharp",
+                "-r:\"" + program + "\" -e \"System.Console.WriteLine(Jp.Co.PrinoDex.PriceBoard.LicenseManager.GetCustomizeMode()); " +
+                "System.GC.Collect(); System.GC.WaitForPendingFinalizers();\"")
+            { RedirectStandardOutput = true, UseShellExecute = false });
+            string output = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            Assert.Equal(0, p.ExitCode);
+            Assert.Equal("None", output.Trim());
+        }
+
+        [Fact]
         public void PageSettingsAreEmptyUntilTheDialogWritesThem()
         {
             Ui.NewWorkingFolder();
@@ -79,24 +95,36 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
 
             Ui.Answering(() => new PageSettings().ShowDialog("page_settings.xml"), f =>
             {
-                // Mono's page setup dialog shows the margins in millimetres.
-                Ui.Find(f, "textbox_left").Text = "10";
-                ((RadioButton)Ui.Find(f, "radio_landscape")).Checked = true;
-                ((Button)Ui.Find(f, "button_ok")).PerformClick();
+                f.BeginInvoke(new System.Action(() =>
+                {
+                    // Choosing the printer moves Mono's dialog to new page settings, and it shows
+                    // their margins, in millimetres.
+                    ((Button)Ui.Find(f, "button_printer")).PerformClick();
+                    Ui.Find(f, "textbox_left").Text = "10";
+                    Ui.Find(f, "textbox_top").Text = "5";
+                    ((RadioButton)Ui.Find(f, "radio_landscape")).Checked = true;
+                    ((Button)Ui.Find(f, "button_ok")).PerformClick();
+                }));
+            }, printer =>
+            {
+                Ui.Find(printer, "combobox_printers").Text = "PDF";
+                ((Button)Ui.Find(printer, "button_ok")).PerformClick();
             });
             var after = new PageSettings();
             after.GetPageSettingsFromXML("page_settings.xml");
             Assert.Equal("PDF", after.DeviceName);
             Assert.Equal(3, after.LeftMargin);
+            Assert.Equal(1, after.TopMargin);
             Assert.True(after.LandScape);
             Assert.Equal("A4", after.PaperSize.PaperName);
         }
 
         [Fact]
-        public void FreeTextBoardPrintsItsFourCharacters()
+        public void FreeTextBoardPreviewsOnTheScreenAndPrintsItsFourCharacters()
         {
             Ui.NewWorkingFolder();
             Ui.PdfPrinterSettings();
+            var previewAt = new System.Drawing.Point(-1, -1);
             string text = Ui.Printed(() =>
             {
                 using (var form = new FreeTextForm())
@@ -104,11 +132,17 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
                     Ui.Answering(() => form.ShowDialog(), f => f.BeginInvoke(new System.Action(() =>
                     {
                         Ui.Get<GrapeCity.Win.Editors.GcTextBox>(f, "txtFreeText").Text = "特選中古";
+                        Ui.Get<Button>(f, "btnPreview").PerformClick();
                         Ui.Get<Button>(f, "btnPrint").PerformClick();
                         Ui.Get<Button>(f, "btnClose").PerformClick();
-                    })));
+                    })), preview =>
+                    {
+                        previewAt = preview.Location;
+                        Ui.Get<Button>(preview, "btnClose").PerformClick();
+                    });
                 }
             });
+            Assert.True(previewAt.X >= 0 && previewAt.Y >= 0, "the preview opened at " + previewAt);
             Assert.Contains("特選中古", text);
         }
 

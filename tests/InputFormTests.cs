@@ -148,13 +148,13 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
         {
             var form = Start("<Tax>8</Tax><CorpName>テスト自動車</CorpName><CsvButtonVisible>True</CsvButtonVisible>");
             string path = Path.Combine(Environment.CurrentDirectory, "export.csv");
-            // Fields of the export: 7 car name, 39 price, 30 first registration, 55 guarantee,
-            // 104 ETC, 69 CD player, 70 CD changer, 65 air conditioner.
+            // Fields of the export: 7 car name, 39 price, 29 inspection expiry, 30 first registration,
+            // 55 guarantee, 104 ETC, 69 CD player, 70 CD changer, 65 air conditioner.
             File.WriteAllLines(path, new[]
             {
                 CsvAndHashTests.CsvLine(),
                 CsvAndHashTests.CsvLine((7, "フィット"), (39, "980000"),
-                    (30, "2015/03"), (55, "0"), (104, "1"),
+                    (29, "2026/08/31"), (30, "2012/04"), (55, "0"), (104, "1"),
                     (69, "0"), (70, "1"), (65, "")),
             }, System.Text.Encoding.GetEncoding("SHIFT_JIS"));
             Ui.Answering(() => Click(form, "btnCsvRead"), Ui.ChooseFile(path), list =>
@@ -166,7 +166,9 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
             });
             Assert.Equal("フィット", Ui.Get<GcTextBox>(form, "txtCarName").Text);
             Assert.Equal(980000m, Ui.Get<GcNumber>(form, "txtPrice").Value);
-            Assert.Equal(new DateTime(2015, 3, 1), Ui.Get<GcDate>(form, "txtFirstYM").Value);
+            Assert.Equal(new DateTime(2012, 4, 1), Ui.Get<GcDate>(form, "txtFirstYM").Value);
+            Assert.Equal("平成24年04月", Ui.Get<GcDate>(form, "txtFirstYM").Text);
+            Assert.Equal("令和8年08月31日", Ui.Get<GcDate>(form, "txtExpiryDate").Text);
             Assert.True(Ui.Get<RadioButton>(form, "radGuaranteeNo").Checked);
             Assert.True(form.carEq.ETC && form.carEq.CDPlayer && !form.carEq.AirCon);
             form.Close();

@@ -137,7 +137,10 @@ namespace GrapeCity.Win.Editors
             }
         }
 
-        /// <summary>入力された文字を日付として読み取り Value にする</summary>
+        /// <summary>
+        /// 入力された文字を日付として読み取り Value にする。
+        /// フォーカスの無いときに設定された文字は、すぐ DisplayFields の並びで表示し直す。
+        /// </summary>
         protected override void OnTextChanged(EventArgs e)
         {
             if (!showing)
@@ -146,6 +149,10 @@ namespace GrapeCity.Win.Editors
                 if (value < Calendar.MinSupportedDateTime)
                 {
                     value = null;
+                }
+                if (!Focused)
+                {
+                    ShowValue();
                 }
             }
             base.OnTextChanged(e);
