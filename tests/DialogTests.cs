@@ -51,6 +51,8 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
                     Ui.Click("btnImage07")(f);
                     Ui.Click("btnPreview")(f);
                 });
+                System.GC.Collect();
+                System.GC.WaitForPendingFinalizers();
                 Assert.False(design13Shown);
                 Assert.Equal(PriceBoardDesign.Design07, form.SelectedImageIndex);
                 Assert.Equal(ReturnStatus.Preview, form.DialogReturn);
