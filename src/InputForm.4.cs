@@ -1020,7 +1020,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
             chkRecycleEquipments.Checked = false;
 
             carEq = new PriceBoardInfo.EquipmentFields();
-            btnEquipments.BackColor = Color.White;
+            SetEquipmentsButtonColor();
         }
 
         /// <summary>
