@@ -3,6 +3,7 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
+using System.Text.RegularExpressions;
 
 namespace Jp.Co.PrinoDex.PriceBoard
 {
@@ -55,20 +56,21 @@ namespace Jp.Co.PrinoDex.PriceBoard
             {
                 // Any exception while reading or splitting stops the loop at that line and shows
                 // one error message. Lines after it are not read.
+                int rowIndex = 0;
                 try
                 {
                     string sLine = "";
-                    int rowIndex = 0;
                     while ((sLine = sr.ReadLine()) != null)
                     {
                         // Every line must have at least 110 comma-separated fields, because the
                         // highest index read is 109. A shorter line throws an exception, which the
                         // catch below handles, and the rows filled before it stay in the grid.
-                        string[] fieldArray = sLine.Split(',');
+                        // A comma inside a quoted field does not split it.
+                        string[] fieldArray = Regex.Split(sLine, ",(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
 
                         // The row is appended empty and then filled by index. Because the grid was
                         // cleared before reading, rowIndex always equals the index of the row just
-                        // added. If a field is missing, this row stays partly or wholly empty.
+                        // added. If a field is missing, the catch below removes this row.
                         grdCsvData.Rows.Add();
                         // Each cell index follows the grid column order set in the designer, and
                         // each field index is a position in the export row. For example, cell 0
@@ -155,6 +157,10 @@ namespace Jp.Co.PrinoDex.PriceBoard
                 catch
                 {
                     //失敗
+                    if (grdCsvData.Rows.Count > rowIndex)
+                    {
+                        grdCsvData.Rows.RemoveAt(rowIndex);
+                    }
                     MessageBox.Show("このCSVファイルを取り込むことはできません。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
@@ -166,7 +172,8 @@ namespace Jp.Co.PrinoDex.PriceBoard
         #endregion
 
         #region プロパティ
-        private bool dialogCancel;
+        // Stays true unless the OK button is pressed, so the window's close box counts as a cancel.
+        private bool dialogCancel = true;
 
         /// <summary>
         /// ダイアログのキャンセルフラグ

@@ -83,6 +83,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
             rep.PageSettings.PaperSource = pf.PaperBin;
             try
             {
+                this.ar?.Dispose();
                 this.ar = rep;
                 switch (dlgret)
                 {

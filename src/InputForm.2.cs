@@ -125,6 +125,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
             {
                 // The report is stored on the form before any printing, because prDoc.Print below
                 // is given no other handle on this report.
+                this.ar.Dispose();
                 this.ar = ar;
                 // 実行
                 switch (dlgret)
@@ -160,6 +161,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
                         {
                             PrintPriceBoard();
                         }
+                        f1.Dispose();
                         break;
                     default:
                         // 処理なし(なにもしない)
@@ -272,6 +274,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
             ar.PageSettings.PaperSource = page_settings.PaperBin;  // 給紙源
             try
             {
+                this.ar.Dispose();
                 this.ar = ar;
                 // 実行
                 switch (dlgret)
@@ -302,6 +305,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
                         {
                             PrintPriceBoard();
                         }
+                        f1.Dispose();
                         break;
                     default:
                         // 処理なし(なにもしない)
@@ -409,6 +413,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
             ar.PageSettings.PaperSource = page_settings.PaperBin;  // 給紙源
             try
             {
+                this.ar.Dispose();
                 this.ar = ar;
                 // 実行
                 switch (dlgret)
@@ -439,6 +444,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
                         {
                             PrintPriceBoard();
                         }
+                        f1.Dispose();
                         break;
                     default:
                         // 処理なし(なにもしない)
@@ -546,6 +552,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
             ar.PageSettings.PaperSource = page_settings.PaperBin;  // 給紙源
             try
             {
+                this.ar.Dispose();
                 this.ar = ar;
                 // 実行
                 switch (dlgret)
@@ -576,6 +583,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
                         {
                             PrintPriceBoard();
                         }
+                        f1.Dispose();
                         break;
                     default:
                         // 処理なし(なにもしない)
@@ -684,6 +692,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
             ar.PageSettings.PaperSource = page_settings.PaperBin;  // 給紙源
             try
             {
+                this.ar.Dispose();
                 this.ar = ar;
                 // 実行
                 switch (dlgret)
@@ -714,6 +723,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
                         {
                             PrintPriceBoard();
                         }
+                        f1.Dispose();
                         break;
                     default:
                         // 処理なし(なにもしない)

@@ -204,6 +204,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
 			{
 				// The report is kept in the ar field, so after this call it holds the last layout
 				// built, even if printing fails.
+				this.ar.Dispose();
 				this.ar = priceBoardDetail01AR;
 				switch (dlgret)
 				{
@@ -241,6 +242,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
 						// explicit cancel.
 						this.PrintPriceBoard();
 					}
+					previewForm.Dispose();
 					break;
 				}
 			}
@@ -415,6 +417,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
 			priceBoardDetail02AR.PageSettings.PaperSource = pageSettings.PaperBin;
 			try
 			{
+				this.ar.Dispose();
 				this.ar = priceBoardDetail02AR;
 				switch (dlgret)
 				{
@@ -448,6 +451,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
 						// explicit cancel.
 						this.PrintPriceBoard();
 					}
+					previewForm.Dispose();
 					break;
 				}
 			}
@@ -622,6 +626,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
 			priceBoardDetail03AR.PageSettings.PaperSource = pageSettings.PaperBin;
 			try
 			{
+				this.ar.Dispose();
 				this.ar = priceBoardDetail03AR;
 				switch (dlgret)
 				{
@@ -655,6 +660,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
 						// explicit cancel.
 						this.PrintPriceBoard();
 					}
+					previewForm.Dispose();
 					break;
 				}
 			}

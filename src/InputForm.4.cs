@@ -27,9 +27,9 @@ namespace Jp.Co.PrinoDex.PriceBoard
             // If the odometer field is empty, the report's odometer box is left untouched.
             if (txtOdometer.Text != "")
             {
-                // The odometer value is divided by 1000 and cast to an integer before formatting,
-                // so for example 45,300 prints as "45.0 千" followed by the unit.
-                ar.txtOdometer.Text = ((Int32)(txtOdometer.Value / 1000)).ToString("N1") + " 千" + txtOdometerUnit.Text;
+                // The odometer value is divided by 1000 and shown to one decimal place, so for
+                // example 45,300 prints as "45.3 千" followed by the unit.
+                ar.txtOdometer.Text = ((decimal)(txtOdometer.Value / 1000)).ToString("N1") + " 千" + txtOdometerUnit.Text;
             }
 
             ar.txtModelName.Text = txtModelName.Text;
@@ -461,6 +461,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
             {
                 // The report is kept in a field because prDoc_PrintPage draws its first page when
                 // prDoc.Print raises the page event.
+                this.ar.Dispose();
                 this.ar = ar;
                 switch (dlgret)
                 {
@@ -500,6 +501,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
                             // もう一度プレビューを開く
                             this.PrintPriceBoard();
                         }
+                        frm.Dispose();
                         break;
                 }
             }

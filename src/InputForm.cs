@@ -183,8 +183,13 @@ namespace Jp.Co.PrinoDex.PriceBoard
             // With no resolver, Load does not fetch external DTDs or entities referenced by the
             // file.
             xmldoc.XmlResolver = null;
-            // The relative file name resolves against the current working directory. Load throws
-            // if the file is absent or malformed, and nothing in this method catches that.
+            // The relative file name resolves against the current working directory. Until a
+            // close has written the file, the designer's values stay. Load throws if the file is
+            // malformed, and nothing in this method catches that.
+            if (!System.IO.File.Exists(XML_FORMSTATUS))
+            {
+                return;
+            }
             xmldoc.Load(XML_FORMSTATUS);
             foreach (XmlElement child in xmldoc.DocumentElement)
             {
@@ -539,6 +544,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
             {
                 // ar keeps the last report built, and the preview path reads its Document from
                 // here.
+                ar.Dispose();
                 ar = rep;
                 switch (dlgret)
                 {
@@ -679,6 +685,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
             {
                 // Preview and print follow the same steps as design 01, including reopening the
                 // design picker when the preview is not printed.
+                ar.Dispose();
                 ar = rep;
                 switch (dlgret)
                 {
@@ -809,6 +816,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
             {
                 // Preview and print follow the same steps as design 01, including reopening the
                 // design picker when the preview is not printed.
+                ar.Dispose();
                 ar = rep;
                 switch (dlgret)
                 {

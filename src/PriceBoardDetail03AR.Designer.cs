@@ -1082,7 +1082,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
 			this.label10.Style = "font-family: ＭＳ ゴシック; font-size: 12pt; text-align: center; vertical-align: m" +
 				"iddle";
 			this.label10.Text = "CC";
-			this.label10.Top = 5.511812F;
+			this.label10.Top = 4.330709F;
 			this.label10.Width = 0.3937007F;
 			// 
 			// shape2

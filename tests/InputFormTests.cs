@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using GrapeCity.Win.Editors;
 using Xunit;
@@ -36,6 +37,16 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
             Assert.Contains("<Tax>10</Tax>", saved);
             Assert.Contains("<CorpName>テスト自動車</CorpName>", saved);
             Assert.Contains("<CsvDefaultPath>/tmp</CsvDefaultPath>", saved);
+
+            // The first start, before any close has written the file, comes up and stays up.
+            var first = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PriceBoard.exe") + "\"")
+            { WorkingDirectory = Ui.NewWorkingFolder(), UseShellExecute = false });
+            bool ended = first.WaitForExit(5000);
+            if (!ended)
+            {
+                first.Kill();
+            }
+            Assert.False(ended, "the program ended at its first start");
         }
 
         [Fact]
@@ -91,6 +102,7 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
             Ui.Get<GcTextBox>(form, "txtGradeName").Text = "Sツーリング";
             Ui.Get<GcNumber>(form, "txtPrice").Value = 1580000;
             Ui.Get<GcNumber>(form, "txtOdometer").Value = 45300;
+            Ui.Get<GcNumber>(form, "txtCc").Value = 1800;
             Ui.Get<GcDate>(form, "txtFirstYM").Value = new DateTime(2015, 3, 1);
             Ui.Get<GcComboBox>(form, "cboUsage").Text = "自家用";
             Ui.Get<RadioButton>(form, "radGuaranteeNo").Checked = true;
@@ -157,13 +169,24 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
                     (29, "2026/08/31"), (30, "2012/04"), (55, "0"), (104, "1"),
                     (69, "0"), (70, "1"), (65, "")),
             }, System.Text.Encoding.GetEncoding("SHIFT_JIS"));
-            Ui.Answering(() => Click(form, "btnCsvRead"), Ui.ChooseFile(path), list =>
+            Action<Form, bool> choose = (list, ok) =>
             {
                 var grid = Ui.Get<DataGridView>(list, "grdCsvData");
                 grid.ClearSelection();
                 grid.Rows[1].Selected = true;
-                Ui.Get<Button>(list, "btnOK").PerformClick();
-            });
+                if (ok)
+                {
+                    Ui.Get<Button>(list, "btnOK").PerformClick();
+                }
+                else
+                {
+                    list.Close();
+                }
+            };
+            // Closing the list with the window's close box reads nothing.
+            Ui.Answering(() => Click(form, "btnCsvRead"), Ui.ChooseFile(path), list => choose(list, false));
+            Assert.Equal("", Ui.Get<GcTextBox>(form, "txtCarName").Text);
+            Ui.Answering(() => Click(form, "btnCsvRead"), Ui.ChooseFile(path), list => choose(list, true));
             Assert.Equal("フィット", Ui.Get<GcTextBox>(form, "txtCarName").Text);
             Assert.Equal(980000m, Ui.Get<GcNumber>(form, "txtPrice").Value);
             Assert.Equal(new DateTime(2012, 4, 1), Ui.Get<GcDate>(form, "txtFirstYM").Value);
@@ -175,13 +198,13 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
         }
 
         /// <summary>Prints through the design picker, choosing the given design button.</summary>
-        private static string PrintDesign(InputForm form, string designButton)
+        private static string PrintDesign(InputForm form, string designButton, string pdftotextOptions = "")
         {
             return Ui.Printed(() => Ui.Answering(() => Click(form, "btnPrint"), f =>
             {
                 Ui.Get<Button>(f, designButton).PerformClick();
                 Ui.Get<Button>(f, "btnPrint").PerformClick();
-            }));
+            }), pdftotextOptions);
         }
 
         [Fact]
@@ -199,11 +222,15 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
             Assert.Contains("トヨタ", detail);
             Assert.Contains("2015.3", detail);
 
+            // The displacement's unit stands on the displacement's line.
+            string[] detail03 = PrintDesign(form, "btnImage11", "-layout").Split('\n');
+            Assert.Contains("CC", detail03.Single(line => line.Contains("1800")));
+
             // Design 13 is not offered without a licence; its print method is reached behind that check.
             Assert.Equal(CustomizeType.None, LicenseManager.GetCustomizeMode());
             string custom = Ui.Printed(() => Ui.Call(form, "PrintPriceBoardCustom01", ReturnStatus.Print));
             Assert.Contains("プリウス", custom);
-            Assert.Contains("45.0 千", custom);
+            Assert.Contains("45.3 千", custom);
             form.Close();
         }
 

@@ -159,9 +159,10 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
         }
 
         /// <summary>
-        /// Runs a print and returns the text of the PDF that the cups-pdf printer made of it.
+        /// Runs a print and returns the text of the PDF that the cups-pdf printer made of it, as
+        /// pdftotext gives it with the given options.
         /// </summary>
-        public static string Printed(Action print)
+        public static string Printed(Action print, string pdftotextOptions = "")
         {
             string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             DateTime start = DateTime.Now.AddSeconds(-1);
@@ -172,7 +173,7 @@ namespace Jp.Co.PrinoDex.PriceBoard.Tests
                 FileInfo pdf = Directory.Exists(dir) ? new DirectoryInfo(dir).GetFiles("*.pdf").Where(f => f.LastWriteTime > start).OrderBy(f => f.LastWriteTime).LastOrDefault() : null;
                 if (pdf != null && DateTime.Now - pdf.LastWriteTime > TimeSpan.FromSeconds(1))
                 {
-                    var p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf.FullName + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+                    var p = Process.Start(new ProcessStartInfo("pdftotext", pdftotextOptions + " \"" + pdf.FullName + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
                     string text = p.StandardOutput.ReadToEnd();
                     p.WaitForExit();
                     return text;
