@@ -36,7 +36,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
         internal const int COLUMN_CC = 35;
         // 支払総額( 単位 : 円 )
         internal const int COLUMN_PRICE = 39;
-        // 固定資産税納税地
+        // 乗車定員
         internal const int COLUMN_FIXEDNUMBER = 43;
         // 燃料
         internal const int COLUMN_FUEL = 44;
@@ -62,13 +62,9 @@ namespace Jp.Co.PrinoDex.PriceBoard
         internal const int COLUMN_GUARANTEEMONTH = 57;
         // 延長保証キロ数
         internal const int COLUMN_GUARANTEEKM = 59;
-        // 延長保証有無
+        // 保証内容
         internal const int COLUMN_GUARANTEEYES = 60;
-        /// <summary>
-        /// Index 64 is read just before the air conditioner at 65, and it lands in grid column 27,
-        /// which sits immediately before the grid's air conditioner column. Index 63 is skipped, so
-        /// the last guarantee field at 60 and this one are not adjacent in the export.
-        /// </summary>
+        // Ｗエアコン
         internal const int COLUMN_WAIRCON = 64;
         // エアコン
         internal const int COLUMN_AIRCON = 65;
@@ -128,7 +124,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
         internal const int COLUMN_ONEOWNER = 92;
         // ディーラー車検点検渡し
         internal const int COLUMN_DEALERCAR = 93;
-        // 解放渡し
+        // オープンカー
         internal const int COLUMN_OPENCAR = 94;
         // 福祉車両
         internal const int COLUMN_ASSISTIVECAR = 95;
@@ -146,19 +142,19 @@ namespace Jp.Co.PrinoDex.PriceBoard
         internal const int COLUMN_COLDDISTRICT = 101;
         // ＨＩＤ
         internal const int COLUMN_HID = 102;
-        // アンチロック最近車
+        // 盗難防止システム
         internal const int COLUMN_ANTITHIEFLOCK = 103;
-        // その他注目車
+        // ＥＴＣ
         internal const int COLUMN_ETC = 104;
         // バックカメラ
         internal const int COLUMN_BACKMONITORCAMERA = 105;
-        // 電動スライドドア
+        // スライドドア
         internal const int COLUMN_SLIDEDOOR = 106;
-        // 両側電動スライドドア
+        // 両面スライドドア
         internal const int COLUMN_SLIDEDOOR_BOTH = 107;
-        // 片側電動スライドドア
+        // 電動スライドドア
         internal const int COLUMN_SLIDEDOOR_ELEC = 108;
-        // 両側手動スライドドア
+        // 両面電動スライドドア
         internal const int COLUMN_SLIDEDOOR_BOTHELEC = 109;
 
     }

@@ -10,7 +10,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
     /// </summary>
     internal sealed class DataGridView_Kurumaru
     {
-        // 車種
+        // メーカー名
         internal const int COLUMN_MAKERNAME = 0;
         // 車名
         internal const int COLUMN_CARNAME = 1;
@@ -36,7 +36,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
         internal const int COLUMN_CC = 11;
         // 支払総額
         internal const int COLUMN_PRICE = 12;
-        // 固定資産税納税地
+        // 乗車定員
         internal const int COLUMN_FIXEDNUMBER = 13;
         // 燃料
         internal const int COLUMN_FUEL = 14;
@@ -62,12 +62,9 @@ namespace Jp.Co.PrinoDex.PriceBoard
         internal const int COLUMN_GUARANTEEMONTH = 24;
         // 延長保証キロ数
         internal const int COLUMN_GUARANTEEKM = 25;
-        // 延長保証有無
+        // 保証内容
         internal const int COLUMN_GUARANTEEYES = 26;
-        /// <summary>
-        /// Pairs with the CSV field at index 64, and sits between the guarantee columns and the air
-        /// conditioner column, the same order the fields have in the export.
-        /// </summary>
+        // Ｗエアコン
         internal const int COLUMN_WAIRCON = 27;
         // エアコン
         internal const int COLUMN_AIRCON = 28;
@@ -127,7 +124,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
         internal const int COLUMN_ONEOWNER = 55;
         // ディーラー車検点検渡し
         internal const int COLUMN_DEALERCAR = 56;
-        // 解放渡し
+        // オープンカー
         internal const int COLUMN_OPENCAR = 57;
         // 福祉車両
         internal const int COLUMN_ASSISTIVECAR = 58;
@@ -145,19 +142,19 @@ namespace Jp.Co.PrinoDex.PriceBoard
         internal const int COLUMN_COLDDISTRICT = 64;
         // ＨＩＤ
         internal const int COLUMN_HID = 65;
-        // アンチロック最近車
+        // 盗難防止システム
         internal const int COLUMN_ANTITHIEFLOCK = 66;
-        // その他注目車
+        // ＥＴＣ
         internal const int COLUMN_ETC = 67;
         // バックカメラ
         internal const int COLUMN_BACKMONITORCAMERA = 68;
-        // 電動スライドドア
+        // スライドドア
         internal const int COLUMN_SLIDEDOOR = 69;
-        // 両側電動スライドドア
+        // 両面スライドドア
         internal const int COLUMN_SLIDEDOOR_BOTH = 70;
-        // 片側電動スライドドア
+        // 電動スライドドア
         internal const int COLUMN_SLIDEDOOR_ELEC = 71;
-        // 両側手動スライドドア
+        // 両面電動スライドドア
         internal const int COLUMN_SLIDEDOOR_BOTHELEC = 72;
     }
 }
