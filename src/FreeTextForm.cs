@@ -92,7 +92,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
                         PrintBoard(pf);
                         break;
                     case ReturnStatus.Preview:
-                        ((PrintDocument)ar.Document.Printer).DefaultPageSettings.Landscape = pf.LandScape;
+                        ar.Document.Printer.DefaultPageSettings.Landscape = pf.LandScape;
                         ar.Run();
                         using (PreviewForm previewForm = new PreviewForm())
                         {

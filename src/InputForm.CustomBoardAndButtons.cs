@@ -477,7 +477,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
                         break;
 
                     case ReturnStatus.Preview:
-                        ((PrintDocument)ar.Document.Printer).DefaultPageSettings.Landscape = ps.LandScape;
+                        ar.Document.Printer.DefaultPageSettings.Landscape = ps.LandScape;
                         // The report is run after the preview printer's orientation is set, so the
                         // generated page uses that layout.
                         ar.Run();

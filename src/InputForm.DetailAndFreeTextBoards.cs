@@ -124,69 +124,69 @@ namespace Jp.Co.PrinoDex.PriceBoard
 			}
 			// Starts as empty, so if neither guarantee button is checked, the guarantee field is
 			// printed blank rather than left at the layout default.
-			string text = "";
+			string GuaranteeIncludeMsg = "";
 			if (this.radGuaranteeYes.Checked)
 			{
-				text = "有";
+				GuaranteeIncludeMsg = "有";
 				if (this.txtGuaranteeYes.Text != "")
 				{
-					text += "(" + this.txtGuaranteeYes.Text + ")";
+					GuaranteeIncludeMsg += "(" + this.txtGuaranteeYes.Text + ")";
 				}
 			}
 			if (this.radGuaranteeNo.Checked)
 			{
-				text = "無";
+				GuaranteeIncludeMsg = "無";
 				if (this.txtGuaranteeNo.Text != "")
 				{
-					text += "(" + this.txtGuaranteeNo.Text + ")";
+					GuaranteeIncludeMsg += "(" + this.txtGuaranteeNo.Text + ")";
 				}
 			}
-			priceBoardDetail01AR.txtGuaranteeInclude.Text = text;
+			priceBoardDetail01AR.txtGuaranteeInclude.Text = GuaranteeIncludeMsg;
 			priceBoardDetail01AR.txtGuaranteeCost.Text = this.txtGuaranteeCost.Text;
 			// Joins the period and distance with 又は only when both are filled. Example: "2年" and
 			// "2万km" give 保証期間2年又は2万km. Distance alone gives just "2万km", without the 保証期間 prefix.
-			string text2 = "";
+			string GuaranteeMsg = "";
 			if (this.txtGuaranteeMonth.Text != "")
 			{
-				text2 = "保証期間" + this.txtGuaranteeMonth.Text;
+				GuaranteeMsg = "保証期間" + this.txtGuaranteeMonth.Text;
 			}
 			if (this.txtGuaranteeKm.Text != "")
 			{
-				if (text2 != "")
+				if (GuaranteeMsg != "")
 				{
-					text2 += "又は";
+					GuaranteeMsg += "又は";
 				}
-				text2 += this.txtGuaranteeKm.Text;
+				GuaranteeMsg += this.txtGuaranteeKm.Text;
 			}
-			priceBoardDetail01AR.txtGuarantee.Text = text2;
+			priceBoardDetail01AR.txtGuarantee.Text = GuaranteeMsg;
 			// The inspection line depends on the same inspection radio buttons as above. If
 			// neither button is checked, the line is blank.
-			string text3 = "";
+			string InspMsg = "";
 			if (this.radInspectionYes.Checked)
 			{
-				text3 = "有";
+				InspMsg = "有";
 				// If neither maintenance option is checked, only 有 is printed. An empty
 				// maintenance cost still prints the surrounding text, as 有(別途円必要).
 				if (this.radMaintenanceCostInclude.Checked)
 				{
-					text3 += "(整備費用含む)";
+					InspMsg += "(整備費用含む)";
 				}
 				if (this.radMaintenanceCostNotInclude.Checked)
 				{
-					text3 = string.Concat(new string[] { text3, "(別途", this.txtMaintenanceCost.Text, "円必要)" });
+					InspMsg += "(別途" + this.txtMaintenanceCost.Text + "円必要)";
 				}
 			}
 			// The repair-needed note is added only when there is no inspection and that box is
 			// ticked.
 			if (this.radInspectionNo.Checked)
 			{
-				text3 = "無";
+				InspMsg = "無";
 				if (this.chkNecessityRepair.Checked)
 				{
-					text3 += "(要整備個所有)";
+					InspMsg += "(要整備個所有)";
 				}
 			}
-			priceBoardDetail01AR.txtInspection.Text = text3;
+			priceBoardDetail01AR.txtInspection.Text = InspMsg;
 			// A new PageSettings is read from page_settings.xml on every call, so changes to the
 			// saved settings apply to the next print without restarting the form.
 			PageSettings pageSettings = new PageSettings();
@@ -195,10 +195,10 @@ namespace Jp.Co.PrinoDex.PriceBoard
 			// Each stored margin is divided by ten before it is given to the report. For example,
 			// a stored TopMargin of 150 becomes 15. The division is float, so 155 becomes 15.5
 			// rather than being truncated.
-			priceBoardDetail01AR.PageSettings.Margins.Top = (float)pageSettings.TopMargin / 10f;
-			priceBoardDetail01AR.PageSettings.Margins.Left = (float)pageSettings.LeftMargin / 10f;
-			priceBoardDetail01AR.PageSettings.Margins.Bottom = (float)pageSettings.BottomMargin / 10f;
-			priceBoardDetail01AR.PageSettings.Margins.Right = (float)pageSettings.RightMargin / 10f;
+			priceBoardDetail01AR.PageSettings.Margins.Top = pageSettings.TopMargin / 10f;
+			priceBoardDetail01AR.PageSettings.Margins.Left = pageSettings.LeftMargin / 10f;
+			priceBoardDetail01AR.PageSettings.Margins.Bottom = pageSettings.BottomMargin / 10f;
+			priceBoardDetail01AR.PageSettings.Margins.Right = pageSettings.RightMargin / 10f;
 			priceBoardDetail01AR.PageSettings.PaperSource = pageSettings.PaperBin;
 			try
 			{
@@ -348,61 +348,61 @@ namespace Jp.Co.PrinoDex.PriceBoard
 					priceBoardDetail02AR.txtRecycle.Text = priceBoardDetail02AR.txtRecycle.Text + "(廃棄時に料金追加あり)";
 				}
 			}
-			string text = "";
+			string GuaranteeIncludeMsg = "";
 			if (this.radGuaranteeYes.Checked)
 			{
-				text = "有";
+				GuaranteeIncludeMsg = "有";
 				if (this.txtGuaranteeYes.Text != "")
 				{
-					text += "(" + this.txtGuaranteeYes.Text + ")";
+					GuaranteeIncludeMsg += "(" + this.txtGuaranteeYes.Text + ")";
 				}
 			}
 			if (this.radGuaranteeNo.Checked)
 			{
-				text = "無";
+				GuaranteeIncludeMsg = "無";
 				if (this.txtGuaranteeNo.Text != "")
 				{
-					text += "(" + this.txtGuaranteeNo.Text + ")";
+					GuaranteeIncludeMsg += "(" + this.txtGuaranteeNo.Text + ")";
 				}
 			}
-			priceBoardDetail02AR.txtGuaranteeInclude.Text = text;
+			priceBoardDetail02AR.txtGuaranteeInclude.Text = GuaranteeIncludeMsg;
 			priceBoardDetail02AR.txtGuaranteeCost.Text = this.txtGuaranteeCost.Text;
-			string text2 = "";
+			string GuaranteeMsg = "";
 			if (this.txtGuaranteeMonth.Text != "")
 			{
-				text2 = "保証期間" + this.txtGuaranteeMonth.Text;
+				GuaranteeMsg = "保証期間" + this.txtGuaranteeMonth.Text;
 			}
 			if (this.txtGuaranteeKm.Text != "")
 			{
-				if (text2 != "")
+				if (GuaranteeMsg != "")
 				{
-					text2 += "又は";
+					GuaranteeMsg += "又は";
 				}
-				text2 += this.txtGuaranteeKm.Text;
+				GuaranteeMsg += this.txtGuaranteeKm.Text;
 			}
-			priceBoardDetail02AR.txtGuarantee.Text = text2;
-			string text3 = "";
+			priceBoardDetail02AR.txtGuarantee.Text = GuaranteeMsg;
+			string InspMsg = "";
 			if (this.radInspectionYes.Checked)
 			{
-				text3 = "有";
+				InspMsg = "有";
 				if (this.radMaintenanceCostInclude.Checked)
 				{
-					text3 += "(整備費用含む)";
+					InspMsg += "(整備費用含む)";
 				}
 				if (this.radMaintenanceCostNotInclude.Checked)
 				{
-					text3 = string.Concat(new string[] { text3, "(別途", this.txtMaintenanceCost.Text, "円必要)" });
+					InspMsg += "(別途" + this.txtMaintenanceCost.Text + "円必要)";
 				}
 			}
 			if (this.radInspectionNo.Checked)
 			{
-				text3 = "無";
+				InspMsg = "無";
 				if (this.chkNecessityRepair.Checked)
 				{
-					text3 += "(要整備個所有)";
+					InspMsg += "(要整備個所有)";
 				}
 			}
-			priceBoardDetail02AR.txtInspection.Text = text3;
+			priceBoardDetail02AR.txtInspection.Text = InspMsg;
 			// A new PageSettings is read from page_settings.xml on every call, so edits to the
 			// saved settings apply to the next print.
 			PageSettings pageSettings = new PageSettings();
@@ -410,10 +410,10 @@ namespace Jp.Co.PrinoDex.PriceBoard
 			priceBoardDetail02AR.Document.Printer.PrinterName = pageSettings.DeviceName;
 			// Each stored margin is divided by ten before it is given to the report. For example,
 			// 150 becomes 15 and 155 becomes 15.5.
-			priceBoardDetail02AR.PageSettings.Margins.Top = (float)pageSettings.TopMargin / 10f;
-			priceBoardDetail02AR.PageSettings.Margins.Left = (float)pageSettings.LeftMargin / 10f;
-			priceBoardDetail02AR.PageSettings.Margins.Bottom = (float)pageSettings.BottomMargin / 10f;
-			priceBoardDetail02AR.PageSettings.Margins.Right = (float)pageSettings.RightMargin / 10f;
+			priceBoardDetail02AR.PageSettings.Margins.Top = pageSettings.TopMargin / 10f;
+			priceBoardDetail02AR.PageSettings.Margins.Left = pageSettings.LeftMargin / 10f;
+			priceBoardDetail02AR.PageSettings.Margins.Bottom = pageSettings.BottomMargin / 10f;
+			priceBoardDetail02AR.PageSettings.Margins.Right = pageSettings.RightMargin / 10f;
 			priceBoardDetail02AR.PageSettings.PaperSource = pageSettings.PaperBin;
 			try
 			{
@@ -557,61 +557,61 @@ namespace Jp.Co.PrinoDex.PriceBoard
 					priceBoardDetail03AR.txtRecycle.Text = priceBoardDetail03AR.txtRecycle.Text + "(廃棄時に料金追加あり)";
 				}
 			}
-			string text = "";
+			string GuaranteeIncludeMsg = "";
 			if (this.radGuaranteeYes.Checked)
 			{
-				text = "有";
+				GuaranteeIncludeMsg = "有";
 				if (this.txtGuaranteeYes.Text != "")
 				{
-					text += "(" + this.txtGuaranteeYes.Text + ")";
+					GuaranteeIncludeMsg += "(" + this.txtGuaranteeYes.Text + ")";
 				}
 			}
 			if (this.radGuaranteeNo.Checked)
 			{
-				text = "無";
+				GuaranteeIncludeMsg = "無";
 				if (this.txtGuaranteeNo.Text != "")
 				{
-					text += "(" + this.txtGuaranteeNo.Text + ")";
+					GuaranteeIncludeMsg += "(" + this.txtGuaranteeNo.Text + ")";
 				}
 			}
-			priceBoardDetail03AR.txtGuaranteeInclude.Text = text;
+			priceBoardDetail03AR.txtGuaranteeInclude.Text = GuaranteeIncludeMsg;
 			priceBoardDetail03AR.txtGuaranteeCost.Text = this.txtGuaranteeCost.Text;
-			string text2 = "";
+			string GuaranteeMsg = "";
 			if (this.txtGuaranteeMonth.Text != "")
 			{
-				text2 = "保証期間" + this.txtGuaranteeMonth.Text;
+				GuaranteeMsg = "保証期間" + this.txtGuaranteeMonth.Text;
 			}
 			if (this.txtGuaranteeKm.Text != "")
 			{
-				if (text2 != "")
+				if (GuaranteeMsg != "")
 				{
-					text2 += "又は";
+					GuaranteeMsg += "又は";
 				}
-				text2 += this.txtGuaranteeKm.Text;
+				GuaranteeMsg += this.txtGuaranteeKm.Text;
 			}
-			priceBoardDetail03AR.txtGuarantee.Text = text2;
-			string text3 = "";
+			priceBoardDetail03AR.txtGuarantee.Text = GuaranteeMsg;
+			string InspMsg = "";
 			if (this.radInspectionYes.Checked)
 			{
-				text3 = "有";
+				InspMsg = "有";
 				if (this.radMaintenanceCostInclude.Checked)
 				{
-					text3 += "(整備費用含む)";
+					InspMsg += "(整備費用含む)";
 				}
 				if (this.radMaintenanceCostNotInclude.Checked)
 				{
-					text3 = string.Concat(new string[] { text3, "(別途", this.txtMaintenanceCost.Text, "円必要)" });
+					InspMsg += "(別途" + this.txtMaintenanceCost.Text + "円必要)";
 				}
 			}
 			if (this.radInspectionNo.Checked)
 			{
-				text3 = "無";
+				InspMsg = "無";
 				if (this.chkNecessityRepair.Checked)
 				{
-					text3 += "(要整備個所有)";
+					InspMsg += "(要整備個所有)";
 				}
 			}
-			priceBoardDetail03AR.txtInspection.Text = text3;
+			priceBoardDetail03AR.txtInspection.Text = InspMsg;
 			// A new PageSettings is read from page_settings.xml on every call, so edits to the
 			// saved settings apply to the next print.
 			PageSettings pageSettings = new PageSettings();
@@ -619,10 +619,10 @@ namespace Jp.Co.PrinoDex.PriceBoard
 			priceBoardDetail03AR.Document.Printer.PrinterName = pageSettings.DeviceName;
 			// Each stored margin is divided by ten before it is given to the report. For example,
 			// 150 becomes 15 and 155 becomes 15.5.
-			priceBoardDetail03AR.PageSettings.Margins.Top = (float)pageSettings.TopMargin / 10f;
-			priceBoardDetail03AR.PageSettings.Margins.Left = (float)pageSettings.LeftMargin / 10f;
-			priceBoardDetail03AR.PageSettings.Margins.Bottom = (float)pageSettings.BottomMargin / 10f;
-			priceBoardDetail03AR.PageSettings.Margins.Right = (float)pageSettings.RightMargin / 10f;
+			priceBoardDetail03AR.PageSettings.Margins.Top = pageSettings.TopMargin / 10f;
+			priceBoardDetail03AR.PageSettings.Margins.Left = pageSettings.LeftMargin / 10f;
+			priceBoardDetail03AR.PageSettings.Margins.Bottom = pageSettings.BottomMargin / 10f;
+			priceBoardDetail03AR.PageSettings.Margins.Right = pageSettings.RightMargin / 10f;
 			priceBoardDetail03AR.PageSettings.PaperSource = pageSettings.PaperBin;
 			try
 			{

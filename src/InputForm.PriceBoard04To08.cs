@@ -142,7 +142,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
                         prDoc.Print();
                         break;
                     case ReturnStatus.Preview:
-                        ((PrintDocument)ar.Document.Printer).DefaultPageSettings.Landscape = page_settings.LandScape;
+                        ar.Document.Printer.DefaultPageSettings.Landscape = page_settings.LandScape;
                         ar.Run();
                         PreviewForm f1 = new PreviewForm();
                         f1.viewer1.Document = ar.Document;
@@ -288,7 +288,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
                         prDoc.Print();
                         break;
                     case ReturnStatus.Preview:
-                        ((PrintDocument)ar.Document.Printer).DefaultPageSettings.Landscape = page_settings.LandScape;
+                        ar.Document.Printer.DefaultPageSettings.Landscape = page_settings.LandScape;
                         ar.Run();
                         PreviewForm f1 = new PreviewForm();
                         f1.viewer1.Document = ar.Document;
@@ -427,7 +427,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
                         prDoc.Print();
                         break;
                     case ReturnStatus.Preview:
-                        ((PrintDocument)ar.Document.Printer).DefaultPageSettings.Landscape = page_settings.LandScape;
+                        ar.Document.Printer.DefaultPageSettings.Landscape = page_settings.LandScape;
                         ar.Run();
                         PreviewForm f1 = new PreviewForm();
                         f1.viewer1.Document = ar.Document;
@@ -566,7 +566,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
                         prDoc.Print();
                         break;
                     case ReturnStatus.Preview:
-                        ((PrintDocument)ar.Document.Printer).DefaultPageSettings.Landscape = page_settings.LandScape;
+                        ar.Document.Printer.DefaultPageSettings.Landscape = page_settings.LandScape;
                         ar.Run();
                         PreviewForm f1 = new PreviewForm();
                         f1.viewer1.Document = ar.Document;
@@ -706,7 +706,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
                         prDoc.Print();
                         break;
                     case ReturnStatus.Preview:
-                        ((PrintDocument)ar.Document.Printer).DefaultPageSettings.Landscape = page_settings.LandScape;
+                        ar.Document.Printer.DefaultPageSettings.Landscape = page_settings.LandScape;
                         ar.Run();
                         PreviewForm f1 = new PreviewForm();
                         f1.viewer1.Document = ar.Document;

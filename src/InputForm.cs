@@ -447,7 +447,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
         private void PrintPriceBoard01(ReturnStatus dlgret)
         {
             PriceBoard01AR rep = new PriceBoard01AR();
-            string str1;
+            string InspMsg;
             //テキスト挿入
             rep.txtCarName.Text = txtCarName.Text;
             rep.txtGradeName.Text = txtGradeName.Text;
@@ -497,34 +497,34 @@ namespace Jp.Co.PrinoDex.PriceBoard
             // The guarantee text reads as "<months> or <km> まで". The two boxes are joined as
             // typed, so empty boxes leave only the connecting words.
             rep.txtGuarantee.Text = txtGuaranteeMonth.Text + "又は" + txtGuaranteeKm.Text + "まで";
-            str1 = "";
+            InspMsg = "";
             // The inspection line starts empty, so it prints blank when neither inspection option
             // is chosen. The cost notes are added only when the inspection-done box is ticked.
             if (radInspectionYes.Checked)
             {
-                str1 = "定期点検整備あり";
+                InspMsg = "定期点検整備あり";
                 if (chkInspectionDone.Checked)
                 {
                     if (radMaintenanceCostInclude.Checked)
                     {
-                        str1 += "(整備費用含む)";
+                        InspMsg += "(整備費用含む)";
                     }
                     if (radMaintenanceCostNotInclude.Checked)
                     {
-                        str1 += "(納車時)";
+                        InspMsg += "(納車時)";
                     }
                 }
             }
             if (radInspectionNo.Checked)
             {
-                str1 = "定期点検整備なし";
+                InspMsg = "定期点検整備なし";
                 // The needs-repair note applies only to the no-inspection wording.
                 if (chkNecessityRepair.Checked)
                 {
-                    str1 += "(要整備)";
+                    InspMsg += "(要整備)";
                 }
             }
-            rep.txtInspection.Text = str1;
+            rep.txtInspection.Text = InspMsg;
             rep.lblCorpName.Text = txtCorpName.Text;
             //page_settings.xmlからPageSettingクラス取得
             PageSettings pf = new PageSettings();
@@ -562,7 +562,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
                         prDoc.Print();
                         break;
                     case ReturnStatus.Preview:
-                        ((System.Drawing.Printing.PrintDocument)ar.Document.Printer).DefaultPageSettings.Landscape = pf.LandScape;
+                        ar.Document.Printer.DefaultPageSettings.Landscape = pf.LandScape;
                         ar.Run();
                         using (PreviewForm previewForm = new PreviewForm())
                         {
@@ -645,31 +645,31 @@ namespace Jp.Co.PrinoDex.PriceBoard
             }
             rep.txtGuaranteeYesMessage.Text = txtGuaranteeYes.Text;
             rep.txtGuarantee.Text = txtGuaranteeMonth.Text + "又は" + txtGuaranteeKm.Text + "まで";
-            string str1 = "";
+            string InspMsg = "";
             if (radInspectionYes.Checked)
             {
-                str1 = "定期点検整備あり";
+                InspMsg = "定期点検整備あり";
                 if (chkInspectionDone.Checked)
                 {
                     if (radMaintenanceCostInclude.Checked)
                     {
-                        str1 += "(整備費用含む)";
+                        InspMsg += "(整備費用含む)";
                     }
                     if (radMaintenanceCostNotInclude.Checked)
                     {
-                        str1 += "(納車時)";
+                        InspMsg += "(納車時)";
                     }
                 }
             }
             if (radInspectionNo.Checked)
             {
-                str1 = "定期点検整備なし";
+                InspMsg = "定期点検整備なし";
                 if (chkNecessityRepair.Checked)
                 {
-                    str1 += "(要整備)";
+                    InspMsg += "(要整備)";
                 }
             }
-            rep.txtInspection.Text = str1;
+            rep.txtInspection.Text = InspMsg;
             rep.lblCorpName.Text = txtCorpName.Text;
             //page_settings.xmlからPageSettingクラス取得
             PageSettings pf = new PageSettings();
@@ -698,7 +698,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
                         prDoc.Print();
                         break;
                     case ReturnStatus.Preview:
-                        ((System.Drawing.Printing.PrintDocument)ar.Document.Printer).DefaultPageSettings.Landscape = pf.LandScape;
+                        ar.Document.Printer.DefaultPageSettings.Landscape = pf.LandScape;
                         ar.Run();
                         using (PreviewForm previewForm = new PreviewForm())
                         {
@@ -776,31 +776,31 @@ namespace Jp.Co.PrinoDex.PriceBoard
             }
             rep.txtGuaranteeYesMessage.Text = txtGuaranteeYes.Text;
             rep.txtGuarantee.Text = txtGuaranteeMonth.Text + "又は" + txtGuaranteeKm.Text + "まで";
-            string str1 = "";
+            string InspMsg = "";
             if (radInspectionYes.Checked)
             {
-                str1 = "定期点検整備あり";
+                InspMsg = "定期点検整備あり";
                 if (chkInspectionDone.Checked)
                 {
                     if (radMaintenanceCostInclude.Checked)
                     {
-                        str1 += "(整備費用含む)";
+                        InspMsg += "(整備費用含む)";
                     }
                     if (radMaintenanceCostNotInclude.Checked)
                     {
-                        str1 += "(納車時)";
+                        InspMsg += "(納車時)";
                     }
                 }
             }
             if (radInspectionNo.Checked)
             {
-                str1 = "定期点検整備なし";
+                InspMsg = "定期点検整備なし";
                 if (chkNecessityRepair.Checked)
                 {
-                    str1 += "(要整備)";
+                    InspMsg += "(要整備)";
                 }
             }
-            rep.txtInspection.Text = str1;
+            rep.txtInspection.Text = InspMsg;
             rep.lblCorpName.Text = txtCorpName.Text;
             //page_settings.xmlからPageSettingクラス取得
             PageSettings pf = new PageSettings();
@@ -829,7 +829,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
                         prDoc.Print();
                         break;
                     case ReturnStatus.Preview:
-                        ((System.Drawing.Printing.PrintDocument)ar.Document.Printer).DefaultPageSettings.Landscape = pf.LandScape;
+                        ar.Document.Printer.DefaultPageSettings.Landscape = pf.LandScape;
                         ar.Run();
                         using (PreviewForm previewForm = new PreviewForm())
                         {
