@@ -7,7 +7,6 @@ namespace Jp.Co.PrinoDex.PriceBoard
     partial class ColorSettingsForm : System.Windows.Forms.Form
     {
         #region "フォーム定義"
-        private const string XML_COLOR_SETTINGS = "color_settings.xml";
         /// <summary>
         /// 必要なデザイナ変数です。
         /// </summary>

@@ -7,7 +7,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
 		private System.Windows.Forms.Panel pnlWhite;
 		private System.Windows.Forms.Button btnClose;
 		private System.Windows.Forms.Button btnPrint;
-		private System.Windows.Forms.Panel chk;
+		private System.Windows.Forms.Panel pnlRed;
 		private System.Windows.Forms.Button btnImage01;
 		private System.Windows.Forms.Button btnColorSettings;
 		private System.Windows.Forms.Button btnImage04;
@@ -63,10 +63,10 @@ namespace Jp.Co.PrinoDex.PriceBoard
             this.btnColorSettings = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
             this.btnPrint = new System.Windows.Forms.Button();
-            this.chk = new System.Windows.Forms.Panel();
+            this.pnlRed = new System.Windows.Forms.Panel();
             this.btnPreview = new System.Windows.Forms.Button();
             this.pnlWhite.SuspendLayout();
-            this.chk.SuspendLayout();
+            this.pnlRed.SuspendLayout();
             this.SuspendLayout();
             // 
             // pnlWhite
@@ -346,21 +346,21 @@ namespace Jp.Co.PrinoDex.PriceBoard
             this.btnPrint.UseVisualStyleBackColor = true;
             this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
-            // chk
+            // pnlRed
             // 
-            this.chk.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.pnlRed.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.chk.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(227)))), ((int)(((byte)(4)))), ((int)(((byte)(4)))));
-            this.chk.Controls.Add(this.btnPreview);
-            this.chk.Controls.Add(this.pnlWhite);
-            this.chk.Controls.Add(this.btnPrint);
-            this.chk.Controls.Add(this.btnColorSettings);
-            this.chk.Controls.Add(this.btnClose);
-            this.chk.Location = new System.Drawing.Point(10, 10);
-            this.chk.Name = "chk";
-            this.chk.Size = new System.Drawing.Size(950, 765);
-            this.chk.TabIndex = 0;
+            this.pnlRed.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(227)))), ((int)(((byte)(4)))), ((int)(((byte)(4)))));
+            this.pnlRed.Controls.Add(this.btnPreview);
+            this.pnlRed.Controls.Add(this.pnlWhite);
+            this.pnlRed.Controls.Add(this.btnPrint);
+            this.pnlRed.Controls.Add(this.btnColorSettings);
+            this.pnlRed.Controls.Add(this.btnClose);
+            this.pnlRed.Location = new System.Drawing.Point(10, 10);
+            this.pnlRed.Name = "pnlRed";
+            this.pnlRed.Size = new System.Drawing.Size(950, 765);
+            this.pnlRed.TabIndex = 0;
             // 
             // btnPreview
             // 
@@ -383,7 +383,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
             this.BackColor = System.Drawing.Color.Black;
             this.ClientSize = new System.Drawing.Size(969, 788);
             this.ControlBox = false;
-            this.Controls.Add(this.chk);
+            this.Controls.Add(this.pnlRed);
             this.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.KeyPreview = true;
@@ -395,7 +395,7 @@ namespace Jp.Co.PrinoDex.PriceBoard
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.DesignForm_KeyDown);
             this.pnlWhite.ResumeLayout(false);
             this.pnlWhite.PerformLayout();
-            this.chk.ResumeLayout(false);
+            this.pnlRed.ResumeLayout(false);
             this.ResumeLayout(false);
 
 		}

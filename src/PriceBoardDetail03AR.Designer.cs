@@ -107,7 +107,6 @@ namespace Jp.Co.PrinoDex.PriceBoard
 
         private void InitializeComponent()
         {
-			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(PriceBoardDetail03AR));
 			this.detail = new DataDynamics.ActiveReports.Detail();
 			this.label15 = new DataDynamics.ActiveReports.Label();
 			this.label18 = new DataDynamics.ActiveReports.Label();
@@ -1871,10 +1870,10 @@ namespace Jp.Co.PrinoDex.PriceBoard
 			this.PageSettings.PaperWidth = 8.5F;
 			this.PrintWidth = 11.29528F;
 			this.Sections.Add(this.detail);
-			base.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-style: normal; text-decoration: none; font-weight: normal; font-size: 10pt; color: Black; font-family: MS UI Gothic; ddo-char-set: 128", "Normal"));
-			base.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
-			base.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 14pt; font-weight: bold", "Heading2", "Normal"));
-			base.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-style: normal; text-decoration: none; font-weight: normal; font-size: 10pt; color: Black; font-family: MS UI Gothic; ddo-char-set: 128", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 14pt; font-weight: bold", "Heading2", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
 			((System.ComponentModel.ISupportInitialize)(this.label15)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.label18)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.label1)).EndInit();
